@@ -1,0 +1,6 @@
+using Microsoft.EntityFrameworkCore.Migrations;
+namespace Migrations.SqlServer.Data.Migrations;
+
+public partial class AddHasQualityControlToProduct : Microsoft.EntityFrameworkCore.Migrations.Migration
+{
+}
