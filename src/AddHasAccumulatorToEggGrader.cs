@@ -14,13 +14,20 @@ namespace Migrations.SqlServer.Data.Migrations
         /// <inheritdoc />
         protected override void Up(MigrationBuilder migrationBuilder)
         {
-           
+            migrationBuilder.AddColumn<bool>(
+                name: "HasAccumulator",
+                table: "EggGraders",
+                type: "bit",
+                nullable: false,
+                defaultValue: false);
         }
 
         /// <inheritdoc />
         protected override void Down(MigrationBuilder migrationBuilder)
         {
-            
+            migrationBuilder.DropColumn(
+                name: "HasAccumulator",
+                table: "EggGraders");
         }
     }
 }

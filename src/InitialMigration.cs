@@ -135,6 +135,19 @@ namespace Migrations.SqlServer.Data.Migrations
                     table.PrimaryKey("PK_Developments", x => x.Id);
                 });
 
+            migrationBuilder.CreateTable(
+                name: "DocumentTypeDocumentStatusMappings",
+                columns: table => new
+                {
+                    Id = table.Column<long>(type: "bigint", nullable: false)
+                        .Annotation("SqlServer:Identity", "1, 1"),
+                    AlowEdit = table.Column<bool>(type: "bit", nullable: false)
+                },
+                constraints: table =>
+                {
+                    table.PrimaryKey("PK_DocumentTypeDocumentStatusMappings", x => x.Id);
+                });
+
             // Unlike Analyses, Report_IsCorrect is non-nullable here. Every insert must supply 0
             // or 1, and there is no "not yet judged" null state in this table.
             migrationBuilder.CreateTable(
@@ -159,6 +172,30 @@ namespace Migrations.SqlServer.Data.Migrations
                 constraints: table =>
                 {
                     table.PrimaryKey("PK_DurationEstimations", x => x.Id);
+                });
+
+            migrationBuilder.CreateTable(
+                name: "EggGraders",
+                columns: table => new
+                {
+                    Id = table.Column<long>(type: "bigint", nullable: false)
+                        .Annotation("SqlServer:Identity", "1, 1")
+                },
+                constraints: table =>
+                {
+                    table.PrimaryKey("PK_EggGraders", x => x.Id);
+                });
+
+            migrationBuilder.CreateTable(
+                name: "EggTransportTerminalScreen",
+                columns: table => new
+                {
+                    Id = table.Column<long>(type: "bigint", nullable: false)
+                        .Annotation("SqlServer:Identity", "1, 1")
+                },
+                constraints: table =>
+                {
+                    table.PrimaryKey("PK_EggTransportTerminalScreen", x => x.Id);
                 });
 
             // Carries only the Submission_ group with no text column. The full-text annotations on
@@ -321,6 +358,18 @@ namespace Migrations.SqlServer.Data.Migrations
                 });
 
             migrationBuilder.CreateTable(
+                name: "Products",
+                columns: table => new
+                {
+                    Id = table.Column<long>(type: "bigint", nullable: false)
+                        .Annotation("SqlServer:Identity", "1, 1")
+                },
+                constraints: table =>
+                {
+                    table.PrimaryKey("PK_Products", x => x.Id);
+                });
+
+            migrationBuilder.CreateTable(
                 name: "Realizations",
                 columns: table => new
                 {
@@ -445,7 +494,7 @@ namespace Migrations.SqlServer.Data.Migrations
                 });
 
             // Despite the name, this table uses the Report_ group, not the Submission_ group used
-            // by DataEntries, Developments, Explanations and Realizations.
+            // by DataEntries, Developments and Explanations.
             migrationBuilder.CreateTable(
                 name: "Submissions",
                 columns: table => new
@@ -468,6 +517,32 @@ namespace Migrations.SqlServer.Data.Migrations
                 constraints: table =>
                 {
                     table.PrimaryKey("PK_Submissions", x => x.Id);
+                });
+
+            migrationBuilder.CreateTable(
+                name: "Suppliers",
+                columns: table => new
+                {
+                    Id = table.Column<long>(type: "bigint", nullable: false)
+                        .Annotation("SqlServer:Identity", "1, 1"),
+                    SuppliesEggs = table.Column<bool>(type: "bit", nullable: false)
+                },
+                constraints: table =>
+                {
+                    table.PrimaryKey("PK_Suppliers", x => x.Id);
+                });
+
+            migrationBuilder.CreateTable(
+                name: "Terminals",
+                columns: table => new
+                {
+                    Id = table.Column<long>(type: "bigint", nullable: false)
+                        .Annotation("SqlServer:Identity", "1, 1"),
+                    TerminalType = table.Column<long>(type: "bigint", nullable: true)
+                },
+                constraints: table =>
+                {
+                    table.PrimaryKey("PK_Terminals", x => x.Id);
                 });
 
             // Its columns match Classifications. Here, though, TranscriptionSchemaId gets its own
@@ -497,6 +572,18 @@ namespace Migrations.SqlServer.Data.Migrations
                 constraints: table =>
                 {
                     table.PrimaryKey("PK_Transcriptions", x => x.Id);
+                });
+
+            migrationBuilder.CreateTable(
+                name: "UOMs",
+                columns: table => new
+                {
+                    Id = table.Column<long>(type: "bigint", nullable: false)
+                        .Annotation("SqlServer:Identity", "1, 1")
+                },
+                constraints: table =>
+                {
+                    table.PrimaryKey("PK_UOMs", x => x.Id);
                 });
 
             // Every index in this migration is non-unique and single-column. Each speeds equality
@@ -1170,22 +1257,20 @@ namespace Migrations.SqlServer.Data.Migrations
                 table: "Orchestrations",
                 column: "Metadata_Passed");
 
-            // Realizations has Report_ columns, yet these index definitions name Submission_
-            // columns on that table.
             migrationBuilder.CreateIndex(
-                name: "IX_Realizations_Submission_Code",
+                name: "IX_Realizations_Report_Code",
                 table: "Realizations",
-                column: "Submission_Code");
+                column: "Report_Code");
 
             migrationBuilder.CreateIndex(
-                name: "IX_Realizations_Submission_IsCorrect",
+                name: "IX_Realizations_Report_IsCorrect",
                 table: "Realizations",
-                column: "Submission_IsCorrect");
+                column: "Report_IsCorrect");
 
             migrationBuilder.CreateIndex(
-                name: "IX_Realizations_Submission_SubmittedAt",
+                name: "IX_Realizations_Report_SubmittedAt",
                 table: "Realizations",
-                column: "Submission_SubmittedAt");
+                column: "Report_SubmittedAt");
 
             migrationBuilder.CreateIndex(
                 name: "IX_Realizations_Metadata_CreatedAt",

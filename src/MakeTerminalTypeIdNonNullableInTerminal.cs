@@ -13,5 +13,30 @@ namespace Migrations.SqlServer.Data.Migrations
     [Migration("20250404150444_MakeTerminalTypeIdNonNullableInTerminal")]
     public partial class MakeTerminalTypeIdNonNullableInTerminal : Migration
     {
+        /// <inheritdoc />
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            migrationBuilder.AlterColumn<long>(
+                name: "TerminalTypeId",
+                table: "Terminals",
+                type: "bigint",
+                nullable: false,
+                defaultValue: 0L,
+                oldClrType: typeof(long),
+                oldType: "bigint",
+                oldNullable: true);
+        }
+
+        /// <inheritdoc />
+        protected override void Down(MigrationBuilder migrationBuilder)
+        {
+            migrationBuilder.AlterColumn<long>(
+                name: "TerminalTypeId",
+                table: "Terminals",
+                type: "bigint",
+                nullable: true,
+                oldClrType: typeof(long),
+                oldType: "bigint");
+        }
     }
 }

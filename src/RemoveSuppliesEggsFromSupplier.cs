@@ -1,7 +1,12 @@
 namespace Migrations.SqlServer.Data.Migrations;
 
+using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Migrations;
+using Shared.Data.DbContexts;
 
+/// <inheritdoc />
+[DbContext(typeof(AppDbContext))]
+[Migration("20250710120200_RemoveSuppliesEggsFromSupplier")]
 public partial class RemoveSuppliesEggsFromSupplier : Migration
 {
     /// <summary>
@@ -9,5 +14,24 @@ public partial class RemoveSuppliesEggsFromSupplier : Migration
     /// </summary>
     public RemoveSuppliesEggsFromSupplier()
     {
+    }
+
+    /// <inheritdoc />
+    protected override void Up(MigrationBuilder migrationBuilder)
+    {
+        migrationBuilder.DropColumn(
+            name: "SuppliesEggs",
+            table: "Suppliers");
+    }
+
+    /// <inheritdoc />
+    protected override void Down(MigrationBuilder migrationBuilder)
+    {
+        migrationBuilder.AddColumn<bool>(
+            name: "SuppliesEggs",
+            table: "Suppliers",
+            type: "bit",
+            nullable: false,
+            defaultValue: false);
     }
 }

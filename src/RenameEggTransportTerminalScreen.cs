@@ -1,7 +1,6 @@
 using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Migrations;
-using Shared.Data.Databases;
 using Shared.Data.DbContexts;
 
 #nullable disable
@@ -10,5 +9,40 @@ namespace Migrations.SqlServer.Data.Migrations
 {
     [DbContext(typeof(AppDbContext))]
     [Migration("20250506153802_RenameEggTransportTerminalScreen")]
-    public partial class RenameEggTransportTerminalScreen : Migration { }
+    public partial class RenameEggTransportTerminalScreen : Migration
+    {
+        /// <inheritdoc />
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            migrationBuilder.DropPrimaryKey(
+                name: "PK_EggTransportTerminalScreen",
+                table: "EggTransportTerminalScreen");
+
+            migrationBuilder.RenameTable(
+                name: "EggTransportTerminalScreen",
+                newName: "EggTransportTerminalScreens");
+
+            migrationBuilder.AddPrimaryKey(
+                name: "PK_EggTransportTerminalScreens",
+                table: "EggTransportTerminalScreens",
+                column: "Id");
+        }
+
+        /// <inheritdoc />
+        protected override void Down(MigrationBuilder migrationBuilder)
+        {
+            migrationBuilder.DropPrimaryKey(
+                name: "PK_EggTransportTerminalScreens",
+                table: "EggTransportTerminalScreens");
+
+            migrationBuilder.RenameTable(
+                name: "EggTransportTerminalScreens",
+                newName: "EggTransportTerminalScreen");
+
+            migrationBuilder.AddPrimaryKey(
+                name: "PK_EggTransportTerminalScreen",
+                table: "EggTransportTerminalScreen",
+                column: "Id");
+        }
+    }
 }
