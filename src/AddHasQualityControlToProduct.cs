@@ -6,7 +6,7 @@ namespace Migrations.SqlServer.Data.Migrations;
 /// <inheritdoc />
 [DbContext(typeof(AppDbContext))]
 [Migration("20250710120000_AddHasQualityControlToProduct")]
-public partial class AddHasQualityControlToProduct : Microsoft.EntityFrameworkCore.Migrations.Migration
+public partial class AddHasQualityControlToProduct : Migration
 {
     /// <inheritdoc />
     protected override void Up(MigrationBuilder migrationBuilder)

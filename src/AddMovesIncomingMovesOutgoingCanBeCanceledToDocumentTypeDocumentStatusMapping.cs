@@ -1,4 +1,3 @@
-using Migrations.SqlServer.Data;
 namespace Migrations.SqlServer.Data.Migrations;
 using Microsoft.EntityFrameworkCore.Migrations;
 using Microsoft.EntityFrameworkCore.Infrastructure;
