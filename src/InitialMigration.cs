@@ -223,8 +223,8 @@ namespace Migrations.SqlServer.Data.Migrations
                     table.PrimaryKey("PK_Explanations", x => x.Id);
                 });
 
-            // This is the only table without the Metadata_ audit columns, so rows here carry no
-            // created/updated/deleted-by values. All three prompt columns are required, so an
+            // Unlike the work-item tables, this has no Metadata_ audit columns, so rows here carry
+            // no created/updated/deleted-by values. All three prompt columns are required, so an
             // insert must supply each of them, if only as an empty string.
             migrationBuilder.CreateTable(
                 name: "ExplanationSchemas",
@@ -643,9 +643,9 @@ namespace Migrations.SqlServer.Data.Migrations
                 table: "Analyses",
                 column: "Metadata_ResultedAt");
 
-            // The full-text annotations are set only on nvarchar(max) text columns such as
-            // StatusPage, Text and SchemaTitle. The 450-length columns get ordinary indexes
-            // instead.
+            // The full-text annotations are set on nvarchar(max) text columns such as StatusPage,
+            // Text and SchemaTitle, and on ExplanationSchemas.Title. The other 450-length columns
+            // get ordinary indexes instead.
             migrationBuilder.CreateIndex(
                 name: "IX_Analyses_Metadata_StatusPage",
                 table: "Analyses",
